@@ -98,7 +98,8 @@ namespace מחשבון_סוד
                 foreach (var item in Overlap[num].Keys.ToList())
                 {
                     שורה_לטבלה(item, lstחפיפה);
-                    // With several rows, the box ends up showing the last row's note.
+                    // With several rows, the box ends up showing, and keeping, the last row's note.
+                    CurrentRow = item;
                     rtxtמידע_על_המספר.Text = Overlap[num][item];
                 }
             }
@@ -216,7 +217,7 @@ namespace מחשבון_סוד
             if (String.IsNullOrEmpty(txtטקסט.Text))
             {
                 // Empty filter rebuilds everything from History, which also refreshes the overlap
-                // list and clears the note box.
+                // list and its note.
                 שינוי_מספר(sender, e);
                 return;//if no text, leave function (to avoid calc and time consuming operations)
             }
@@ -234,6 +235,7 @@ namespace מחשבון_סוד
         }
         private void שינוי_מספר(object sender, EventArgs e)
         {
+            CurrentRow = null;
             rtxtמידע_על_המספר.Text = "";
             // The designer range, 0 to int.MaxValue, keeps the value within int.
             num = int.Parse(numמספר.Value.ToString());
@@ -315,7 +317,7 @@ namespace מחשבון_סוד
             retVal = -1;
             if (xit && yit != false)
             {
-                retVal = (xInt > yInt) ? 1 : -1;
+                retVal = xInt.CompareTo(yInt);
             }
             else
             {

@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace מחשבון_סוד.Tests
+{
+    /// <summary>
+    /// The windows under Xvfb, in a temporary working folder (where שמירה.sav is kept).
+    /// </summary>
+    public class חלונות_Tests : IDisposable
+    {
+        readonly string before = Environment.CurrentDirectory;
+        readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+
+        public חלונות_Tests()
+        {
+            Environment.CurrentDirectory = folder;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Close();
+            Environment.CurrentDirectory = before;
+            Directory.Delete(folder, true);
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        static string Value(Form form, string list, string name)
+        {
+            return Find<ListView>(form, list).Items.Cast<ListViewItem>().SingleOrDefault(i => i.Text == name)?.SubItems[1].Text;
+        }
+
+        static מחשבון_רמז Main(string text = null)
+        {
+            var form = new מחשבון_רמז();
+            form.Show();
+            if (text != null)
+            {
+                Find<TextBox>(form, "txtטקסט").Text = text;
+                Find<Button>(form, "btnחשב").PerformClick();
+            }
+            return form;
+        }
+
+        /// <summary>
+        /// Clicks the button that opens a modal window T, runs check on it, then closes it.
+        /// </summary>
+        static void InDialog<T>(Button open, Action<T> check) where T : Form
+        {
+            Exception error = null;
+            bool seen = false;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    seen = true;
+                    try { check(dialog); } catch (Exception ex) { error = ex; }
+                    dialog.Close();
+                };
+                timer.Start();
+                open.PerformClick();
+            }
+            Assert.True(seen);
+            if (error != null)
+                throw error;
+        }
+
+        [Fact]
+        public void חשב_ממלא_תוצאות_וחילופים()
+        {
+            var form = Main("אב");
+            Assert.Equal("3", Value(form, "lstתוצאות", "רגיל"));
+            Assert.Equal(38, Find<ListView>(form, "lstתוצאות").Items.Count);
+            Assert.Equal("תש", Value(form, "lstחילופים", "א\"ת - ב\"ש"));
+            Assert.Equal("בג", Value(form, "lstחילופים", "אחרי רגיל"));
+        }
+
+        [Fact]
+        public void מחשבון_שלא_מסומן_יורד()
+        {
+            var form = Main("אב");
+            var list = Find<CheckedListBox>(form, "chkמחשבונים");
+            list.SetItemChecked(list.Items.IndexOf("גדול"), false);
+            Application.DoEvents();
+            Assert.Null(Value(form, "lstתוצאות", "גדול"));
+            Assert.Equal(37, Find<ListView>(form, "lstתוצאות").Items.Count);
+        }
+
+        [Fact]
+        public void כלל_משנה_ערך()
+        {
+            var form = Main("אב");
+            Assert.Equal("523", Value(form, "lstתוצאות", "מילוי רגיל"));
+            Find<ComboBox>(form, "cmbא").SelectedItem = "אליף";
+            Find<Button>(form, "btnחשב").PerformClick();
+            Assert.Equal("533", Value(form, "lstתוצאות", "מילוי רגיל"));
+        }
+
+        [Fact]
+        public void סגירה_שומרת_ופתיחה_חוזרת()
+        {
+            var form = Main();
+            var list = Find<CheckedListBox>(form, "chkמחשבונים");
+            list.SetItemChecked(list.Items.IndexOf("קטן"), false);
+            Find<ComboBox>(form, "cmbש_צד").SelectedItem = "סין";
+            form.Close();
+            Assert.True(File.Exists(Path.Combine(folder, "שמירה.sav")));
+
+            form = Main("ש");
+            list = Find<CheckedListBox>(form, "chkמחשבונים");
+            Assert.False(list.GetItemChecked(list.Items.IndexOf("קטן")));
+            Assert.True(list.GetItemChecked(list.Items.IndexOf("גדול")));
+            Assert.Equal("סין", Find<ComboBox>(form, "cmbש_צד").SelectedItem);
+            Assert.Equal("60", Value(form, "lstתוצאות", "רגיל"));
+        }
+
+        [Fact]
+        public void כלי_טקסט_ומספר()
+        {
+            var form = Main();
+            var text = Find<TextBox>(form, "txtטקסט");
+            text.Text = "akuo";
+            Find<Button>(form, "btnאנגלית_לעברית").PerformClick();
+            Assert.Equal("שלום", text.Text);
+            text.Text = "שָׁלוֹם";
+            Find<Button>(form, "btnהסרת_ניקוד").PerformClick();
+            Assert.Equal("שלום", text.Text);
+
+            Find<NumericUpDown>(form, "numמספר").Value = 15;
+            Assert.Equal("טו - אחד חמש ", Find<Label>(form, "lblמספר_לאותיות").Text);
+        }
+
+        [Fact]
+        public void פסוק_מהחלון()
+        {
+            var form = Main();
+            Find<Button>(form, "btnפסוק").PerformClick();
+            Assert.Equal("בראשית ברא אלהים את השמים ואת הארץ", Find<TextBox>(form, "txtטקסט").Text);
+            Assert.Equal("בראשית א:א", Find<Label>(form, "lblפסוק").Text);
+            Assert.Equal("בראשית ברא אלהים את השמים ואת הארץ".Count(c => c != ' ').ToString(), Value(form, "lstתוצאות", "מספר אותיות"));
+        }
+
+        [Fact]
+        public void חיפוש_מוצא_טקסט_לפי_ערכו()
+        {
+            var form = Main("אב");
+            InDialog<חיפוש_והשוואה>(Find<Button>(form, "btnחיפוש_והשוואה"), search =>
+            {
+                Find<NumericUpDown>(search, "numמספר").Value = 3;
+                var found = Find<ListView>(search, "lstתוצאות").Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text);
+                Assert.Contains("רגיל|אב", found);
+            });
+        }
+
+        [Fact]
+        public void מידע_מציג_את_הטבלה_וההסבר()
+        {
+            InDialog<מידע>(Find<Button>(Main(), "btnמידע"), info =>
+            {
+                Assert.Contains("א\"ת - ב\"ש", Find<RichTextBox>(info, "rtxtמידע").Text);
+                Assert.Equal(27, Find<ListView>(info, "lstאותיות").Items.Count);
+            });
+        }
+
+        static List<Tuple<string, Dictionary<string, string>>> History()
+        {
+            return new List<Tuple<string, Dictionary<string, string>>>
+            {
+                Tuple.Create("אב", new Dictionary<string, string> { { "רגיל", "3" }, { "גדול", "3" }, { "מילוי", "x" } }),
+                Tuple.Create("שלום", new Dictionary<string, string> { { "רגיל", "376" }, { "קטן", "16" } })
+            };
+        }
+
+        [Fact]
+        public void כל_המספרים_ממוינים_לשני_הכיוונים()
+        {
+            var form = new הצגת_כל_המספרים(History());
+            form.Show();
+            var list = Find<ListView>(form, "lstמספרים");
+            Func<string> numbers = () => string.Join(",", list.Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.Equal(4, list.Items.Count);
+            // A column click, as ListView raises it
+            var sort = typeof(ListView).GetMethod("OnColumnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            sort.Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Assert.Equal("3,3,16,376", numbers());
+            sort.Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Assert.Equal("376,16,3,3", numbers());
+        }
+
+        [Fact]
+        public void הערה_על_מספר_נשמרת()
+        {
+            var history = new List<Tuple<string, Dictionary<string, string>>>
+            {
+                Tuple.Create("שלום", new Dictionary<string, string> { { "רגיל", "376" } }),
+                Tuple.Create("עשו", new Dictionary<string, string> { { "רגיל", "376" } })
+            };
+            var overlap = new Dictionary<int, Dictionary<List<Tuple<string, string>>, string>>();
+            var search = new חיפוש_והשוואה(history, overlap);
+            search.Show();
+            var num = Find<NumericUpDown>(search, "numמספר");
+            var note = Find<RichTextBox>(search, "rtxtמידע_על_המספר");
+            num.Value = 376;
+            Find<ListView>(search, "lstתוצאות").Items[0].Selected = true;
+            Find<Button>(search, "btnהוסף").PerformClick();
+            note.Text = "שלום ועשו";
+            num.Value = 100;
+            num.Value = 376;
+            Assert.Equal("שלום ועשו", note.Text);
+            Assert.Equal("שלום ועשו", overlap[376].Values.Single());
+            search.Close();
+
+            search = new חיפוש_והשוואה(history, overlap);
+            search.Show();
+            Find<NumericUpDown>(search, "numמספר").Value = 376;
+            note = Find<RichTextBox>(search, "rtxtמידע_על_המספר");
+            Assert.Equal("שלום ועשו", note.Text);
+            note.Text = "אחרת";
+            Assert.Equal("אחרת", overlap[376].Values.Single());
+        }
+    }
+}
