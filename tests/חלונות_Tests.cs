@@ -62,12 +62,12 @@ namespace מחשבון_סוד.Tests
                 timer.Tick += (s, e) =>
                 {
                     T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                    if (dialog == null)
+                    if (dialog == null || !dialog.Modal || !dialog.Visible)
                         return;
                     timer.Stop();
                     seen = true;
                     try { check(dialog); } catch (Exception ex) { error = ex; }
-                    dialog.Close();
+                    dialog.DialogResult = DialogResult.Cancel;
                 };
                 timer.Start();
                 open.PerformClick();
