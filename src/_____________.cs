@@ -134,9 +134,9 @@ namespace מחשבון_סוד
             }
             foreach (var item in itemsList)
             {
-                // A ListViewItem can belong to only one ListView, so a clone is added before the
-                // original is removed.
-                lstחפיפה.Items.Add((ListViewItem)item.Clone());
+                // A ListViewItem can belong to only one ListView, so a new item made from its cells
+                // is added before the original is removed.
+                lstחפיפה.Items.Add(new ListViewItem(new string[] { item.Text, item.SubItems[1].Text }));
                 lstתוצאות.Items.Remove(item);
             }
             // When the number already exists, tupChecked is the same dictionary as Overlap[num],
@@ -186,7 +186,7 @@ namespace מחשבון_סוד
             }
             foreach (ListViewItem item in itemsList)
             {
-                lstתוצאות.Items.Add((ListViewItem)item.Clone());
+                lstתוצאות.Items.Add(new ListViewItem(new string[] { item.Text, item.SubItems[1].Text }));
                 lstחפיפה.Items.Remove(item);
             }
             Overlap.Remove(num);

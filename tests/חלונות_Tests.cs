@@ -200,6 +200,36 @@ namespace מחשבון_סוד.Tests
         }
 
         [Fact]
+        public void שורה_שהועברה_מציגה_את_הטקסט_שלה()
+        {
+            var history = new List<Tuple<string, Dictionary<string, string>>>
+            {
+                Tuple.Create("שלום", new Dictionary<string, string> { { "רגיל", "376" } }),
+                Tuple.Create("עשו", new Dictionary<string, string> { { "רגיל", "376" } }),
+                Tuple.Create("שמו", new Dictionary<string, string> { { "רגיל", "376" } })
+            };
+            var overlap = new Dictionary<int, Dictionary<List<Tuple<string, string>>, string>>
+            {
+                { 376, new Dictionary<List<Tuple<string, string>>, string> { { new List<Tuple<string, string>> { Tuple.Create("רגיל", "שמו") }, "" } } }
+            };
+            var search = new חיפוש_והשוואה(history, overlap);
+            search.Show();
+            Find<NumericUpDown>(search, "numמספר").Value = 376;
+            var results = Find<ListView>(search, "lstתוצאות");
+            var overlapList = Find<ListView>(search, "lstחפיפה");
+            results.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "שלום").Selected = true;
+            Find<Button>(search, "btnהוסף").PerformClick();
+            overlapList.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "שמו").Selected = true;
+            Find<Button>(search, "btnהסר").PerformClick();
+            Application.DoEvents();
+            Func<ListView, string> rows = list => string.Join(",", list.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text));
+            Assert.Equal("רגיל|עשו,רגיל|שמו", rows(results));
+            Assert.Equal("רגיל|שלום", rows(overlapList));
+            foreach (ListViewItem item in results.Items.Cast<ListViewItem>().Concat(overlapList.Items.Cast<ListViewItem>()))
+                Assert.Equal(item.Bounds.Y, item.SubItems[1].Bounds.Y);
+        }
+
+        [Fact]
         public void הערה_על_מספר_נשמרת()
         {
             var history = new List<Tuple<string, Dictionary<string, string>>>
