@@ -145,7 +145,7 @@ namespace מחשבון_סוד
             {
                 Overlap.Add(num, tupChecked);
             }
-            else
+            else if (CurrentRow != null)
             {
                 הוספת_ערכים_למספר_קיים(CurrentRow);
             }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -161,17 +162,55 @@ namespace מחשבון_סוד.Tests
                 Find<NumericUpDown>(search, "numמספר").Value = 3;
                 var found = Find<ListView>(search, "lstתוצאות").Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text);
                 Assert.Contains("רגיל|אב", found);
+                // "->" with nothing chosen, for a number not kept yet and again once it is, moves nothing
+                Find<Button>(search, "btnהוסף").PerformClick();
+                Find<Button>(search, "btnהוסף").PerformClick();
+                Assert.Contains("רגיל|אב", found);
+                Assert.Empty(Find<ListView>(search, "lstחפיפה").Items);
             });
         }
 
         [Fact]
         public void מידע_מציג_את_הטבלה_וההסבר()
         {
-            InDialog<מידע>(Find<Button>(Main(), "btnמידע"), info =>
+            var form = Main();
+            List<string[]> rows = null;
+            InDialog<מידע>(Find<Button>(form, "btnמידע"), info =>
             {
                 Assert.Contains("א\"ת - ב\"ש", Find<RichTextBox>(info, "rtxtמידע").Text);
-                Assert.Equal(27, Find<ListView>(info, "lstאותיות").Items.Count);
+                rows = Find<ListView>(info, "lstאותיות").Items.Cast<ListViewItem>()
+                    .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray()).ToList();
             });
+            Assert.Equal(27, rows.Count);
+
+            // Each cell of the table holds what the calculator gives for its row's letter
+            var columns = new Dictionary<int, string>
+            {
+                { 1, "רגיל" }, { 2, "גדול" }, { 3, "קטן" }, { 4, "משולש רגיל" }, { 5, "משולש גדול" }, { 6, "הכפלה רגיל" },
+                { 7, "הכפלה גדול" }, { 8, "מיקום האות" }, { 13, "לפני (פענח רזא)" }, { 14, "לפני (האר\"י)" },
+                { 15, "אחרי רגיל" }, { 16, "אחרי גדול" }, { 17, "א\"ת - ב\"ש" }, { 18, "א\"ט - ב\"ח (ר\"ח)" },
+                { 19, "א\"ט - ב\"ח (רש\"י)" }, { 20, "א\"ל - ב\"ם" }, { 21, "אי\"ק - בכ\"ר" }, { 22, "אח\"ס - בט\"ע" }
+            };
+            Func<string, string[]> numbers = cell => Regex.Matches(cell, "[0-9]+").Cast<Match>().Select(m => m.Value).ToArray();
+            foreach (var row in rows)
+            {
+                // A final letter's filling follows the rule of its plain letter
+                int final = "ךםןףץ".IndexOf(row[0]);
+                var rule = form.Controls.Find("cmb" + (final < 0 ? row[0] : "כמנפצ"[final].ToString()), true).SingleOrDefault() as ComboBox;
+                var spellings = Regex.Matches(row[9], "[א-ת]+").Cast<Match>().Select(m => m.Value).ToList();
+                for (int k = 0; k < spellings.Count; k++)
+                {
+                    if (rule != null)
+                        rule.SelectedItem = spellings[k];
+                    Find<TextBox>(form, "txtטקסט").Text = row[0];
+                    Find<Button>(form, "btnחשב").PerformClick();
+                    Assert.Equal(spellings[k] + " " + numbers(row[9])[k] + " / " + numbers(row[10])[k],
+                        spellings[k] + " " + Value(form, "lstתוצאות", "מילוי רגיל") + " / " + Value(form, "lstתוצאות", "מילוי גדול"));
+                }
+                foreach (var column in columns)
+                    Assert.Equal(row[0] + " " + column.Value + " " + numbers(row[column.Key]).Last(),
+                        row[0] + " " + column.Value + " " + Value(form, "lstתוצאות", column.Value));
+            }
         }
 
         static List<Tuple<string, Dictionary<string, string>>> History()
