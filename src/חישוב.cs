@@ -48,7 +48,7 @@ namespace מחשבון_סוד
         int SmallSmall;
         int MeshulashRegular;
         int MeshulashBig;
-        int RibuaRedular;
+        int RibuaRegular;
         int RibuaBig;
         int MultyRegular;
         int MultyBig;
@@ -85,7 +85,7 @@ namespace מחשבון_סוד
         {
             Regular = 0; NumberOfLetters = 0; NumberOfWords = 0; RegularLetters = 0; RegularWords = 0; Big = 0;
             BigLetters = 0; BigWords = 0; Small = 0; SmallSmall = 0; MeshulashRegular = 0; MeshulashBig = 0;
-            MultyRegular = 0; RibuaRedular = 0; RibuaBig = 0; MultyBig = 0; LetterPosition = 0; Mistater = 0;
+            MultyRegular = 0; RibuaRegular = 0; RibuaBig = 0; MultyBig = 0; LetterPosition = 0; Mistater = 0;
             MiluyBig = 0; MiluyNoWordBig = 0; Miluy = 0; MiluyNoWordRegular = 0; PreviousPanachRaza = 0;
             PreviousHary = 0; PreviousBenYishHay = 0; NextRegular = 0; NextBig = 0; Initials = 0; Letter2 = 0;
             Letter3 = 0; FinalBoxes = 0; Atbsh = 0; AtbchRH = 0; AtbchRSHI = 0; Albm = 0; Aikbchr = 0; Achsbta = 0; Nikud = 0;
@@ -145,7 +145,7 @@ namespace מחשבון_סוד
             returnValues.Add("קטן קטן", SmallSmall);
             returnValues.Add("משולש רגיל", MeshulashRegular);
             returnValues.Add("משולש גדול", MeshulashBig);
-            returnValues.Add("ריבוע רגיל", RibuaRedular);
+            returnValues.Add("ריבוע רגיל", RibuaRegular);
             returnValues.Add("ריבוע גדול", RibuaBig);
             returnValues.Add("הכפלה רגיל", MultyRegular);
             returnValues.Add("הכפלה גדול", MultyBig);
@@ -201,10 +201,8 @@ namespace מחשבון_סוד
         /// <param name="rules"></param>
         private void לולאת_החישוב(string text, Dictionary<string, string> rules)
         {
-            char item;
-            foreach (var _item in text)
+            foreach (var item in text)
             {
-                item = _item;
                 if (shuruk)
                 {
                     shuruk = false;
@@ -213,7 +211,7 @@ namespace מחשבון_סוד
                         Nikud += 10;
                     }
                 }
-                if (item >= 1488 && item <= 1514)
+                if (item >= 'א' && item <= 'ת')
                 {
                     if (item == 'ש')
                     {
@@ -277,7 +275,7 @@ namespace מחשבון_סוד
             {
                 return rules[num.ToString()];
             }
-            return ((ספרות)Enum.Parse(typeof(ספרות), num.ToString())).ToString();
+            return Enum.Parse(typeof(ספרות), num.ToString()).ToString();
         }
 
         /// <summary>
@@ -330,9 +328,9 @@ namespace מחשבון_סוד
                 {
                     for (int i = 0; i <= j; i++)
                     {
-                        if (item[i] >= 1488 && item[i] <= 1514)
+                        if (item[i] >= 'א' && item[i] <= 'ת')
                         {
-                            RibuaRedular += (int)Enum.Parse(typeof(רגיל), item[i].ToString());
+                            RibuaRegular += (int)Enum.Parse(typeof(רגיל), item[i].ToString());
                             RibuaBig += (int)Enum.Parse(typeof(גדול), item[i].ToString());
                         }
                     }
@@ -354,7 +352,7 @@ namespace מחשבון_סוד
             {
                 for (int j = 0; j < item.Length - 1; j++)
                 {
-                    if (item[j] >= 1488 && item[j] <= 1514 && item[j + 1] >= 1488 && item[j + 1] <= 1514)
+                    if (item[j] >= 'א' && item[j] <= 'ת' && item[j + 1] >= 'א' && item[j + 1] <= 'ת')
                     {
                         int i1 = (int)Enum.Parse(typeof(רגיל), item[j].ToString());
                         int i2 = (int)Enum.Parse(typeof(רגיל), item[j + 1].ToString());
@@ -1130,7 +1128,7 @@ namespace מחשבון_סוד
         /// <returns></returns>
         public string מספר_תיבה(string text, int num)
         {
-            num = --num;
+            num--;
             string tmp = "";
             string[] split = text.Split(splits, StringSplitOptions.RemoveEmptyEntries);
             foreach (var item in split)
@@ -1142,7 +1140,7 @@ namespace מחשבון_סוד
                     {
                         if (i + num < str.Length)
                         {
-                            if (str[i + num] >= 1488 && str[i + num] <= 1514)
+                            if (str[i + num] >= 'א' && str[i + num] <= 'ת')
                             {
                                 tmp += str[i + num];
                                 break;
@@ -1170,7 +1168,7 @@ namespace מחשבון_סוד
                 return "אפס";
             }
             string returnStr = "";
-            int n = int.Parse(num.ToString());
+            int n = int.Parse(num);
             Stack<int> stack = new Stack<int>();
 
             for (; n != 0; n /= 10)
@@ -1184,7 +1182,7 @@ namespace מחשבון_סוד
                 }
                 else
                 {
-                    returnStr += ((ספרות)Enum.Parse(typeof(ספרות), item.ToString())).ToString() + " ";
+                    returnStr += Enum.Parse(typeof(ספרות), item.ToString()).ToString() + " ";
                 }
             }
             return returnStr;
@@ -1237,7 +1235,7 @@ namespace מחשבון_סוד
                 {
                     for (int i = 0; i < item.Length; i++)
                     {
-                        if (item[i] >= 1488 && item[i] <= 1514)
+                        if (item[i] >= 'א' && item[i] <= 'ת')
                         {
                             returnStr += item[i];
                             break;
@@ -1263,7 +1261,7 @@ namespace מחשבון_סוד
                 {
                     for (int i = item.Length - 1; i >= 0; i--)
                     {
-                        if (item[i] >= 1488 && item[i] <= 1514)
+                        if (item[i] >= 'א' && item[i] <= 'ת')
                         {
                             returnStr += item[i];
                             break;
@@ -1280,7 +1278,6 @@ namespace מחשבון_סוד
         /// <param name="number"></param>
         private void קטן_קטן(int number)
         {
-            SmallSmall = 0;
             SmallSmall = מספר_לספרות(number).Sum();
 
             if (SmallSmall > 9)
@@ -1470,7 +1467,7 @@ namespace מחשבון_סוד
         /// <returns></returns>
         private char SwitchEnToHe(char item)
         {
-            switch (item.ToString().ToLower().ToCharArray()[0])
+            switch (char.ToLower(item))
             {
                 case 'q':
                     return '/';
@@ -1587,7 +1584,7 @@ namespace מחשבון_סוד
             StringBuilder str = new StringBuilder();
             foreach (var item in text)
             {
-                if (item >= 1488 && item <= 1514)
+                if (item >= 'א' && item <= 'ת')
                 {
                     str.Append(item);
                 }
@@ -1604,7 +1601,6 @@ namespace מחשבון_סוד
         /// </summary>
         public void שמור()
         {
-            var saveG = new שמירה_לתוספת_הסטורית_מילים(SaveG);
             try
             {
                 using (FileStream fs = new FileStream(saveFileName, FileMode.OpenOrCreate))
@@ -1731,7 +1727,7 @@ namespace מחשבון_סוד
             {
                 if (item > 0)
                 {
-                    s = s + ((רגיל_ללא_סופיות)Enum.Parse(typeof(רגיל_ללא_סופיות), item.ToString())).ToString();
+                    s = s + Enum.Parse(typeof(רגיל_ללא_סופיות), item.ToString()).ToString();
                 }
                 else if (item == -1)
                 {
@@ -1768,10 +1764,10 @@ namespace מחשבון_סוד
             return פ.הבא_פסוק(num);
         }
 
-        public string קריאה_מקובץ_טקסט(string textFilePeth)
+        public string קריאה_מקובץ_טקסט(string textFilePath)
         {
             string data = "";
-            using (FileStream f = new FileStream(textFilePeth, FileMode.Open))
+            using (FileStream f = new FileStream(textFilePath, FileMode.Open))
             {
                 StreamReader sr = new StreamReader(f, Encoding.GetEncoding("windows-1255"));
                 data = sr.ReadToEnd();
@@ -1779,15 +1775,15 @@ namespace מחשבון_סוד
             return data;
         }
 
-        public string Word_קריאה_מקובץ(string wordFilePeth)
+        public string Word_קריאה_מקובץ(string wordFilePath)
         {
-            object miss = System.Reflection.Missing.Value;
+            object miss = Missing.Value;
             StringBuilder strings = new StringBuilder();
             //Create an instance for word app
             Word.Application winword = new Word.Application();
 
             // open the document
-            Document document = winword.Documents.Open(wordFilePeth,
+            Document document = winword.Documents.Open(wordFilePath,
             miss,miss,miss,miss,miss,miss,miss,miss,miss,miss,miss,miss,miss,miss,miss);
 
             int count = document.Words.Count;

@@ -36,12 +36,6 @@ namespace מחשבון_סוד
         {
         }
 
-        public שמירה_לתוספת_הסטורית_מילים(שמירה_לתוספת_הסטורית_מילים other)
-            : this(new Dictionary<string, bool>(other.CheckedBoxes), new Dictionary<string, string>(other.ComboBoxs))
-        {
-            WordsHistory = new Dictionary<string, List<string>>(other.WordsHistory);
-        }
-
         public שמירה_לתוספת_הסטורית_מילים(Dictionary<string, bool> checkedBoxes, Dictionary<string, string> comboBoxs)
         {
             CheckedBoxes = checkedBoxes;
