@@ -15,7 +15,7 @@ namespace מחשבון_סוד
         public Dictionary<int, Dictionary<List<Tuple<String, String>>, String>> Overlap { get; set; }
         int num;
         List<Tuple<string, Dictionary<string, string>>> History;
-        List<Tuple<String, String>> Resaults;
+        List<Tuple<String, String>> Results;
         List<Tuple<string, string>> CurrentRow;
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace מחשבון_סוד
             History = history;
             // Held by reference, so rows and notes added here are seen by the caller.
             Overlap = overlap;
-            Resaults = new List<Tuple<string, string>>();
+            Results = new List<Tuple<string, string>>();
         }
         /// <summary>
         /// Returns (key, History entry's Item1) pairs whose value parses as an int equal to number;
@@ -44,7 +44,7 @@ namespace מחשבון_סוד
         /// </summary>
         List<Tuple<String, String>> תוצאות_חיפוש(int number)
         {
-            List<Tuple<String, String>> lstResualts = new List<Tuple<string, string>>();
+            List<Tuple<String, String>> lstResults = new List<Tuple<string, string>>();
             foreach (var item in History)
             {
                 var dic = item.Item2;
@@ -54,20 +54,20 @@ namespace מחשבון_סוד
                     int num;
                     if (int.TryParse(dic[key], out num))
                     {
-                        if (!שורה_קיימת(tuple, lstResualts))
+                        if (!שורה_קיימת(tuple, lstResults))
                         {
                             if (num == number)
                             {
                                 // An entry is listed only if no overlap row for this number
                                 // already holds it, so moved entries stay out of the results.
                                 if (!Overlap.Keys.ToList().Exists(n => n == num) || Overlap.Keys.ToList().Exists(n => n == num) && !שורה_קיימת(tuple, Overlap[num].Keys.ToList()))
-                                    lstResualts.Add(tuple);
+                                    lstResults.Add(tuple);
                             }
                         }
                     }
                 }
             }
-            return lstResualts;
+            return lstResults;
         }
 
         private void מיון_עמודה_תוצאות(object sender, ColumnClickEventArgs e)
@@ -128,7 +128,7 @@ namespace מחשבון_סוד
                 tupChecked.Add(CurrentRow, "");
                 // Tuple equality compares both components, so this removes the matching pair even
                 // though it is a new instance.
-                Resaults.Remove(tuple);
+                Results.Remove(tuple);
                 if (!itemsList.Exists(v => v == lstתוצאות.SelectedItems[i])) // to not insert the same item twice (when there is the same number with different text)
                     itemsList.Add(lstתוצאות.SelectedItems[i]);
             }
@@ -178,7 +178,7 @@ namespace מחשבון_סוד
 
                 CurrentRow = tupChecked.Keys.ToList().FirstOrDefault(r => שורה_קיימת(tuple, r));
 
-                Resaults.Add(tuple);
+                Results.Add(tuple);
                 // Drops the whole row holding this pair, together with its note.
                 tupChecked.Remove(CurrentRow);
                 if (!itemsList.Exists(v => v == item)) // to not insert the same item twice (when there is the same number with different text)
@@ -222,9 +222,9 @@ namespace מחשבון_סוד
                 return;//if no text, leave function (to avoid calc and time consuming operations)
             }
             lstתוצאות.Items.Clear();
-            foreach (var lst in Resaults)
+            foreach (var lst in Results)
             {
-                // Contains is ordinal and case-sensitive; only entries still in Resaults, not
+                // Contains is ordinal and case-sensitive; only entries still in Results, not
                 // moved ones, are filtered.
                 if (lst.Item1.Contains(txtטקסט.Text) || lst.Item2.Contains(txtטקסט.Text))
                 {
@@ -241,9 +241,8 @@ namespace מחשבון_סוד
             num = int.Parse(numמספר.Value.ToString());
             עדכון_רשימת_חפיפה(num);
             lstתוצאות.Items.Clear();
-            Resaults = תוצאות_חיפוש(num);
-            var lst = Resaults;
-            שורה_לטבלה(lst, lstתוצאות);
+            Results = תוצאות_חיפוש(num);
+            שורה_לטבלה(Results, lstתוצאות);
         }
         private bool שורה_קיימת(Tuple<String, String> tuple, List<Tuple<String, String>> lst)
         {
@@ -314,8 +313,7 @@ namespace מחשבון_סוד
             int xInt, yInt;
             bool xit = int.TryParse(((ListViewItem)x).SubItems[col].Text, out xInt);
             bool yit = int.TryParse(((ListViewItem)y).SubItems[col].Text, out yInt);
-            retVal = -1;
-            if (xit && yit != false)
+            if (xit && yit)
             {
                 retVal = xInt.CompareTo(yInt);
             }
