@@ -160,11 +160,11 @@ namespace מחשבון_סוד
         private void btnחיפוש_והשוואה_Click(object sender, EventArgs e)
         {
             // טקסט * (מחשבון * ערך), משורות "מחשבון: ערך" שבהסטוריה
-            List<Tuple<string, Dictionary<string, string>>> History = calc.SaveG.WordsHistory.Select(w =>
+            List<Tuple<string, Dictionary<string, string>>> history = calc.SaveG.WordsHistory.Select(w =>
                 new Tuple<string, Dictionary<string, string>>(w.Key, w.Value.ToDictionary(
                     r => r.Substring(0, r.LastIndexOf(": ")),
                     r => r.Substring(r.LastIndexOf(": ") + 2)))).ToList();
-            new חיפוש_והשוואה(History, Overlap).ShowDialog();
+            new חיפוש_והשוואה(history, Overlap).ShowDialog();
         }
 
         private void btnפסוק_Click(object sender, EventArgs e)
